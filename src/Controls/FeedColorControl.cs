@@ -74,6 +74,8 @@ namespace PreProcGcode.Controls {
         //										<Events>
         //================================================================
         void FeedColorControl_SizeChanged(object sender, System.EventArgs e) {
+            // Autoscaling can resize the control inside InitializeComponent, before the labels exist.
+            if (colorLabels[colorSteps] == null) return;
             // Example with Height 439: labels are (439 - 34) / 16 = 25. Full resize makes the
             // buttons (439 - 400) / 2 = 19.
             int buttonScalingSize = 17;
