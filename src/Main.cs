@@ -62,6 +62,7 @@ namespace PreProcGcode
             // Last things
             LanguageChanged += Translate;
             Translate();
+            ProcessCommandLine();
         }
 
         public void Translate()
