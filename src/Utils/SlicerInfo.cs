@@ -31,7 +31,7 @@ namespace PreProcGcode.Utils
 
     public void CheckSlicer(ref string[] gCode)
     {
-      engine = 4;
+      engine = Misc;
       version = "";
 
       string mfLine = "";
@@ -57,8 +57,8 @@ namespace PreProcGcode.Utils
           break;
         }
       }
-      // The version is taken from the line that named the slicer, or from the last line read if
-      // none did; e.g. "4.2.1".
+      // The version is taken from the line that named the slicer, e.g. "4.2.1"; with none found it
+      // stays empty.
       if (engine != 0)
       {
         var m = Regex.Match(mfLine, @"[0-9]+[.][0-9]+[.\w]*");
