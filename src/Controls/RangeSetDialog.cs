@@ -35,11 +35,11 @@ namespace PreProcGcode.Controls {
             }
         }
         /// <summary>
-        /// Hide rather than Close lets the same instance be shown again. Hiding also ends
-        /// ShowDialog.
+        /// A DialogResult rather than Close ends ShowDialog and keeps the same instance to be shown
+        /// again; under Mono, Hide left the owner disabled.
         /// </summary>
         void ButtonSet_Click(object sender, EventArgs e) {
-            this.Hide();
+            this.DialogResult = DialogResult.OK;
         }
         /// <summary>
         /// Num changes before the event, so handlers read the new value.
