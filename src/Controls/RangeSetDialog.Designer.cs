@@ -103,7 +103,7 @@ namespace PreProcGcode.Controls
             this.Controls.Add(this.btPlus);
             this.Controls.Add(this.btMinus);
             this.Controls.Add(this.buttonSetRange);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "RangeSetDialog";
