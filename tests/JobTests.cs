@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using PreProcGcode.Controls;
 using PreProcGcode.Views;
@@ -99,11 +100,16 @@ namespace PreProcGcode.Tests {
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PreProcGcode.exe");
             using (Process program = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" \"" + file + "\"") { UseShellExecute = false })) {
                 try {
-                    using (Process search = Process.Start(new ProcessStartInfo("timeout", "60 xdotool search --sync --name \"^" + title + "$\"") { UseShellExecute = false, RedirectStandardOutput = true })) {
-                        search.StandardOutput.ReadToEnd();
-                        search.WaitForExit();
-                        return search.ExitCode == 0;
+                    // A search fails at once when a window goes away while it looks, so it is repeated.
+                    for (int tries = 0; tries < 120; tries++, Thread.Sleep(500)) {
+                        using (Process search = Process.Start(new ProcessStartInfo("xdotool", "search --name \"^" + title + "$\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true })) {
+                            search.StandardOutput.ReadToEnd();
+                            search.StandardError.ReadToEnd();
+                            search.WaitForExit();
+                            if (search.ExitCode == 0) return true;
+                        }
                     }
+                    return false;
                 } finally {
                     program.Kill();
                 }
