@@ -129,15 +129,21 @@ namespace PreProcGcode.Tests {
 
         /// <summary>
         /// Runs an action that opens modal windows and hands each one, in order, to the next
-        /// answer. A window that no answer is left for is cancelled and makes the test fail.
+        /// answer. A window that no answer is left for, or that is still open after 30 seconds,
+        /// is cancelled and makes the test fail.
         /// </summary>
         public static void WhileModal(Action action, params Action<Form>[] answers) {
             var queue = new Queue<Action<Form>>(answers);
             var unexpected = new List<string>();
             Form last = null;
+            DateTime deadline = DateTime.Now.AddSeconds(30);
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) => {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) {
+                    if (f.Visible && f.Modal && DateTime.Now > deadline) {
+                        unexpected.Add("still open after 30 s: " + f.Text);
+                        f.DialogResult = DialogResult.Cancel;
+                    }
                     if (!f.Visible || !f.Modal || f == last) {
                         continue;
                     }
