@@ -78,12 +78,12 @@ namespace PreProcGcode.Tests {
                              (int)(view.PrintBed.HomePoint.Y - y * zoom - (center.Y - view.Height / 2f)));
         }
 
-        /// <summary>Marks an area, ticks the outer perimeter, sets a speed and presses Rework.</summary>
-        internal static void Rework(App app, PointF start, PointF end, string speed = "10") {
+        /// <summary>Marks an area, ticks a feature, chooses the layers and sets 10 mm/s.</summary>
+        internal static void Prepare(App app, PointF start, PointF end, string feature = "cbOuter", string layers = "rbAll") {
             app.Drag(MouseButtons.Left, At(app, start.X, start.Y), At(app, end.X, end.Y));
-            App.Get<CheckBox>(app.Main.featureControl, "cbOuter").Checked = true;
-            App.SetText(app.Main.speedControl, "tbSpeed", speed);
-            app.Click("btn_Rework");
+            App.Get<CheckBox>(app.Main.featureControl, feature).Checked = true;
+            App.Get<RadioButton>(app.Main.layerReworkControl, layers).Checked = true;
+            App.SetText(app.Main.speedControl, "tbSpeed", "10");
         }
 
         [Fact]
@@ -244,7 +244,8 @@ namespace PreProcGcode.Tests {
         [Fact]
         public void Rework_SetsTheSpeedOfMovesInsideTheArea() {
             using (var app = Loaded()) {
-                Rework(app, new PointF(40, 160), new PointF(160, 40));
+                Prepare(app, new PointF(40, 160), new PointF(160, 40));
+                app.Click("btn_Rework");
                 string[] code = app.Get<string[]>("gCode");
                 Assert.Equal("G1 X150.000 Y50.000 E5.0000 F600 ;*PPC", code[16]);
                 Assert.Equal("G1 X150.000 Y50.000 E30.0000 F600 ;*PPC", code[27]);
@@ -258,7 +259,8 @@ namespace PreProcGcode.Tests {
         [Fact]
         public void Save_OffersNamePpcBesideTheSource() {
             using (var app = Loaded()) {
-                Rework(app, new PointF(40, 160), new PointF(160, 40));
+                Prepare(app, new PointF(40, 160), new PointF(160, 40));
+                app.Click("btn_Rework");
                 var dialog = app.Get<SaveFileDialog>("saveFileDialog");
                 App.WhileModal(() => app.Click("btn_Save"), f => {
                     Assert.Equal("part_ppc.gcode", dialog.FileName);
@@ -273,7 +275,8 @@ namespace PreProcGcode.Tests {
         [Fact]
         public void UnsavedChanges_SavedBeforeAnotherFileLoads() {
             using (var app = Loaded()) {
-                Rework(app, new PointF(40, 160), new PointF(160, 40));
+                Prepare(app, new PointF(40, 160), new PointF(160, 40));
+                app.Click("btn_Rework");
                 string other = Path.Combine(app.Dir, "other.gcode");
                 File.Copy(Path.Combine(app.Dir, "part.gcode"), other);
                 var seen = new List<string>();
@@ -289,7 +292,8 @@ namespace PreProcGcode.Tests {
         [Fact]
         public void Quit_AsksAboutUnsavedChangesAndCloses() {
             using (var app = Loaded()) {
-                Rework(app, new PointF(40, 160), new PointF(160, 40));
+                Prepare(app, new PointF(40, 160), new PointF(160, 40));
+                app.Click("btn_Rework");
                 var seen = new List<string>();
                 App.WhileModal(() => app.Click("btn_Quit"), App.Reply(DialogResult.No, seen));
                 Assert.Equal(Language.Trans.T("Q_CHANGES_NOT_SAVED") + "\n\n" + Language.Trans.T("Q_SAVE_BEFORE_QUIT"), seen[1]);

@@ -44,18 +44,11 @@ namespace PreProcGcode.Tests {
             }
         }
 
-        static void Rework(App app, PointF start, PointF end, string feature, string layers) {
-            app.Drag(MouseButtons.Left, JobTests.At(app, start.X, start.Y), JobTests.At(app, end.X, end.Y));
-            App.Get<CheckBox>(app.Main.featureControl, feature).Checked = true;
-            App.Get<RadioButton>(app.Main.layerReworkControl, layers).Checked = true;
-            App.SetText(app.Main.speedControl, "tbSpeed", "10");
-        }
-
         [Fact]
         public void SpeedRework_AreaFeatureAndLayerRange() {
             using (var app = JobTests.Loaded()) {
                 // Only the bottom edge of the perimeter lies in the area; layer 1 only.
-                Rework(app, new PointF(40, 100), new PointF(160, 40), "cbOuter", "rbBetwenn");
+                JobTests.Prepare(app, new PointF(40, 100), new PointF(160, 40), "cbOuter", "rbBetwenn");
                 App.SetText(app.Main.layerReworkControl, "tbTo", "1");
                 app.Click("btn_Rework");
                 string[] code = app.Get<string[]>("gCode");
@@ -73,7 +66,7 @@ namespace PreProcGcode.Tests {
             }
             using (var app = JobTests.Loaded()) {
                 // Infill of the current layer only: the outer perimeter and layer 2 stay.
-                Rework(app, new PointF(40, 160), new PointF(160, 40), "cbInfill", "rbCurrent");
+                JobTests.Prepare(app, new PointF(40, 160), new PointF(160, 40), "cbInfill", "rbCurrent");
                 app.Click("btn_Rework");
                 string[] code = app.Get<string[]>("gCode");
                 Assert.Equal("G1 X140.000 Y140.000 E25.0000 F600 ;*PPC", code[22]);
