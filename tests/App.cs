@@ -173,12 +173,10 @@ namespace PreProcGcode.Tests {
         }
 
         /// <summary>Answers a message box, keeping its caption and text.</summary>
-        public static Action<Form> Reply(DialogResult result, List<string> seen = null) {
+        public static Action<Form> Reply(DialogResult result, List<string> seen) {
             return f => {
-                if (seen != null) {
-                    seen.Add(f.Text);
-                    seen.Add(Get<string>(f, "msgbox_text"));
-                }
+                seen.Add(f.Text);
+                seen.Add(Get<string>(f, "msgbox_text"));
                 f.DialogResult = result;
             };
         }

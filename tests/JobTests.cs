@@ -69,6 +69,14 @@ namespace PreProcGcode.Tests {
             return app;
         }
 
+        /// <summary>Main with part.gcode loaded and its outer perimeter reworked to 10 mm/s everywhere.</summary>
+        internal static App Reworked() {
+            var app = Loaded();
+            Prepare(app, new PointF(40, 160), new PointF(160, 40));
+            app.Click("btn_Rework");
+            return app;
+        }
+
         /// <summary>The view's control point that shows the bed point (x, y) in mm.</summary>
         internal static Point At(App app, float x, float y) {
             GfxView view = app.Main.gfxView;
@@ -243,9 +251,7 @@ namespace PreProcGcode.Tests {
 
         [Fact]
         public void Rework_SetsTheSpeedOfMovesInsideTheArea() {
-            using (var app = Loaded()) {
-                Prepare(app, new PointF(40, 160), new PointF(160, 40));
-                app.Click("btn_Rework");
+            using (var app = Reworked()) {
                 string[] code = app.Get<string[]>("gCode");
                 Assert.Equal("G1 X150.000 Y50.000 E5.0000 F600 ;*PPC", code[16]);
                 Assert.Equal("G1 X150.000 Y50.000 E30.0000 F600 ;*PPC", code[27]);
@@ -258,9 +264,7 @@ namespace PreProcGcode.Tests {
 
         [Fact]
         public void Save_OffersNamePpcBesideTheSource() {
-            using (var app = Loaded()) {
-                Prepare(app, new PointF(40, 160), new PointF(160, 40));
-                app.Click("btn_Rework");
+            using (var app = Reworked()) {
                 var dialog = app.Get<SaveFileDialog>("saveFileDialog");
                 App.WhileModal(() => app.Click("btn_Save"), f => {
                     Assert.Equal("part_ppc.gcode", dialog.FileName);
@@ -274,9 +278,7 @@ namespace PreProcGcode.Tests {
 
         [Fact]
         public void UnsavedChanges_SavedBeforeAnotherFileLoads() {
-            using (var app = Loaded()) {
-                Prepare(app, new PointF(40, 160), new PointF(160, 40));
-                app.Click("btn_Rework");
+            using (var app = Reworked()) {
                 string other = Path.Combine(app.Dir, "other.gcode");
                 File.Copy(Path.Combine(app.Dir, "part.gcode"), other);
                 var seen = new List<string>();
@@ -291,9 +293,7 @@ namespace PreProcGcode.Tests {
 
         [Fact]
         public void Quit_AsksAboutUnsavedChangesAndCloses() {
-            using (var app = Loaded()) {
-                Prepare(app, new PointF(40, 160), new PointF(160, 40));
-                app.Click("btn_Rework");
+            using (var app = Reworked()) {
                 var seen = new List<string>();
                 App.WhileModal(() => app.Click("btn_Quit"), App.Reply(DialogResult.No, seen));
                 Assert.Equal(Language.Trans.T("Q_CHANGES_NOT_SAVED") + "\n\n" + Language.Trans.T("Q_SAVE_BEFORE_QUIT"), seen[1]);
