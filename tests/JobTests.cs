@@ -152,9 +152,12 @@ namespace PreProcGcode.Tests {
         public void BrowseLayers_NumberBoxAndButtons() {
             using (var app = Loaded()) {
                 var layers = app.Get<LayerControl>("layerControl");
+                var box = App.Get<TextBox>(layers, "tbLayerNumber");
+                // The box must be seen, inside the control, whatever the font scaling.
+                Assert.True(layers.ClientRectangle.Contains(layers.RectangleToClient(box.Parent.RectangleToScreen(box.Bounds))));
                 App.SetText(layers, "tbLayerNumber", "5");
                 Assert.Equal(3, layers.LayerNumber);
-                Assert.Equal("3", App.Get<TextBox>(layers, "tbLayerNumber").Text);
+                Assert.Equal("3", box.Text);
                 // Layer 3 stops before the perimeter's top edge.
                 Assert.True(App.Same(app.Background, app.Pixel(100, 150)));
                 App.Get<Button>(layers, "btnDown").PerformClick();

@@ -92,7 +92,7 @@ namespace PreProcGcode.Controls
             // LayerControl
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.gbLayer);
             this.Name = "LayerViewControl";
             this.Size = new System.Drawing.Size(450, 160);
