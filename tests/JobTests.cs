@@ -62,7 +62,8 @@ namespace PreProcGcode.Tests {
                 Assert.True(App.Same(Color.Red, app.Pixel(100, 150)));
             }
         }
-            /// <summary>Main with tests/data/part.gcode loaded from this test's folder.</summary>
+
+        /// <summary>Main with tests/data/part.gcode loaded from this test's folder.</summary>
         internal static App Loaded() {
             var app = new App();
             app.Load(app.Copy("part.gcode"));
