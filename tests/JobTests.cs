@@ -105,6 +105,21 @@ namespace PreProcGcode.Tests {
             }
         }
 
+        [Fact]
+        public void Open_AFileCutOffBeforeItsLayerEnd() {
+            using (var app = new App()) {
+                string cut = Path.Combine(app.Dir, "cut.gcode");
+                File.WriteAllLines(cut, File.ReadAllLines(Path.Combine(App.Data, "part.gcode")).Take(40));
+                app.Load(cut);
+                Assert.Equal(3, app.Main.gCodeInfo.LayerCounts);
+                App.SetText(app.Get<LayerControl>("layerControl"), "tbLayerNumber", "3");
+                Assert.True(App.Same(Color.Red, app.Pixel(150, 100)));
+                Prepare(app, new PointF(40, 160), new PointF(160, 40));
+                app.Click("btn_Rework");
+                Assert.Equal("G1 X150.000 Y50.000 E55.0000 F600 ;*PPC", app.Get<string[]>("gCode")[38]);
+            }
+        }
+
         static bool WindowAppears(string file, string title) {
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PreProcGcode.exe");
             using (Process program = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" \"" + file + "\"") { UseShellExecute = false })) {

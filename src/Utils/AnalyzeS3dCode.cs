@@ -60,7 +60,7 @@ namespace PreProcGcode.Utils
       // The first non-comment line, where rework begins.
       codeInfo.CodeStartRow = codeLine - 1;
       //search the start rows of all layers
-      while (!(gCode[codeLine].ToLower().Contains(" layer end")))
+      while (codeLine < gCode.Length && !(gCode[codeLine].ToLower().Contains(" layer end")))
       {
         if (gCode[codeLine].ToLower().Contains(" layer "))
         {

@@ -6,7 +6,8 @@ using System.Text.RegularExpressions;
 namespace PreProcGcode.Utils
 {
   /// <summary>
-  /// Redraws one layer from its start row up to the next layer marker or "layer end".
+  /// Redraws one layer from its start row up to the next layer marker, "layer end" or the end of
+  /// the file.
   /// </summary>
   internal class LayerDrawS3dCode
   {
@@ -27,7 +28,7 @@ namespace PreProcGcode.Utils
       {
         gfxView.SetMemPointNull();
       }
-      for (int codeLine = gCodeInfo.LayerCodeOnRow[layerNumber]; !gCode[codeLine].ToLower().Contains(("layer " + (layerNumber + 1))); codeLine++)
+      for (int codeLine = gCodeInfo.LayerCodeOnRow[layerNumber]; codeLine < gCode.Length && !gCode[codeLine].ToLower().Contains(("layer " + (layerNumber + 1))); codeLine++)
       {
         line = gCode[codeLine];
         if (gCode[codeLine].ToLower().Contains("layer end"))

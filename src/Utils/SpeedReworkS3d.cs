@@ -42,7 +42,7 @@ namespace PreProcGcode.Utils
       int layer = 0;
 
       int codeLineIndex = gCodeInfo.CodeStartRow;
-      while (!gCode[codeLineIndex].ToLower().Contains("layer end"))
+      while (codeLineIndex < gCode.Length && !gCode[codeLineIndex].ToLower().Contains("layer end"))
       {
         data = gCode[codeLineIndex].Split(new char[] { ' ' }, System.StringSplitOptions.RemoveEmptyEntries);
 
