@@ -179,9 +179,17 @@ namespace PreProcGcode
 
             if (saveFileDialog.ShowDialog() == DialogResult.OK && saveFileDialog.FileName != "")
             {
-                CodeChanged = false;
                 // On .NET Framework, Encoding.Default is the system ANSI code page.
-                File.WriteAllLines(saveFileDialog.FileName, gCode, Encoding.Default);
+                try
+                {
+                    File.WriteAllLines(saveFileDialog.FileName, gCode, Encoding.Default);
+                    CodeChanged = false;
+                }
+                catch (Exception ex)
+                {
+                    // A locked or read-only file keeps the changes unsaved.
+                    MessageBox.Show(ex.Message, Trans.T("W_GCODE_SAVE_DIALOG"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
         }
 

@@ -187,7 +187,8 @@ namespace PreProcGcode.Tests {
                 if (file != null) {
                     Get<ComboBox>(dialog, "fileNameComboBox").Text = file;
                 }
-                Get<Button>(dialog, "openSaveButton").PerformClick();
+                // Clicked from the message loop, so that a prompt the click opens is answered too.
+                f.BeginInvoke(new Action(() => Get<Button>(dialog, "openSaveButton").PerformClick()));
             };
         }
     }

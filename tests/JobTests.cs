@@ -285,11 +285,18 @@ namespace PreProcGcode.Tests {
         public void Save_OffersNamePpcBesideTheSource() {
             using (var app = Reworked()) {
                 var dialog = app.Get<SaveFileDialog>("saveFileDialog");
+                var seen = new List<string>();
+                // A file held open elsewhere is not written, and the changes stay unsaved.
+                using (new FileStream(Path.Combine(app.Dir, "part_ppc.gcode"), FileMode.Create, FileAccess.Write, FileShare.None)) {
+                    App.WhileModal(() => app.Click("btn_Save"), App.Choose(dialog), App.Reply(DialogResult.OK, seen), App.Reply(DialogResult.OK, seen));
+                }
+                Assert.Equal(Language.Trans.T("W_GCODE_SAVE_DIALOG"), seen[2]);
+                Assert.True(app.Main.CodeChanged);
                 App.WhileModal(() => app.Click("btn_Save"), f => {
                     Assert.Equal("part_ppc.gcode", dialog.FileName);
                     Assert.Equal(app.Dir, dialog.InitialDirectory);
                     App.Choose(dialog)(f);
-                });
+                }, App.Reply(DialogResult.OK, seen));
                 Assert.Equal(app.Get<string[]>("gCode"), File.ReadAllLines(Path.Combine(app.Dir, "part_ppc.gcode")));
                 Assert.False(app.Main.CodeChanged);
             }
