@@ -179,10 +179,10 @@ namespace PreProcGcode
 
             if (saveFileDialog.ShowDialog() == DialogResult.OK && saveFileDialog.FileName != "")
             {
-                // On .NET Framework, Encoding.Default is the system ANSI code page.
+                // Written as UTF-8 without a BOM, the encoding File.ReadAllLines read it with.
                 try
                 {
-                    File.WriteAllLines(saveFileDialog.FileName, gCode, Encoding.Default);
+                    File.WriteAllLines(saveFileDialog.FileName, gCode);
                     CodeChanged = false;
                 }
                 catch (Exception ex)
