@@ -64,9 +64,10 @@ namespace PreProcGcode.Language {
                     if (fileShort == "en.xml" || fileShort == "en_xml") {
                         english = t;
                     }
-                    // If nothing matches the saved name, Active stays null and T falls back to
-                    // English.
-                    if (fileShort == lang) {
+                    // A file such as "de.xml" also answers to "de_xml", the built-in table it
+                    // replaces. If nothing matches the saved name, Active stays null and T falls
+                    // back to English.
+                    if (fileShort == lang || fileShort == lang.Replace("_xml", ".xml")) {
                         Active = t;
                         Properties.Settings.Default.LastLanguage = t.Fileshort;
                     }
