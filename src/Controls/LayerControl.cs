@@ -165,8 +165,8 @@ namespace PreProcGcode.Controls
         /// </summary>
         private void TbLayerNumber_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Only digit characters pass; every other key, control keys included, is dropped.
-            e.Handled = char.IsDigit(e.KeyChar) ? false : true;
+            // Only digits and Backspace pass; every other key is dropped.
+            e.Handled = char.IsDigit(e.KeyChar) || e.KeyChar == '\b' ? false : true;
         }
 
         /// <summary>

@@ -186,7 +186,7 @@ namespace PreProcGcode.Controls
         {
             // Paste shortcuts are turned off in the designer, so this filter and TextChanged cover
             // all input.
-            e.Handled = char.IsDigit(e.KeyChar) ? false : true;
+            e.Handled = char.IsDigit(e.KeyChar) || e.KeyChar == '\b' ? false : true;
         }
     }
 }
