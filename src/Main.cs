@@ -234,7 +234,8 @@ namespace PreProcGcode
 
         private void GfxView_DragEnter(object sender, DragEventArgs e)
         {
-            foreach (string file in (string[])e.Data.GetData(DataFormats.FileDrop))
+            // Text and other data carry no file list, and the effect stays None.
+            foreach (string file in (string[])e.Data.GetData(DataFormats.FileDrop) ?? new string[0])
             {  // Check File Extension
                 // Effect is overwritten for every file, so the last dropped file decides. The
                 // comparison is case-sensitive, so ".GCODE" is refused.
