@@ -37,10 +37,11 @@ namespace PreProcGcode.Language {
                 if (!System.IO.File.Exists(file)) {
                     XmlDocument.LoadXml(Properties.Resources.ResourceManager.GetString(Fileshort));
                 } else {
-                    XmlTextReader reader = new XmlTextReader(file);
-                    reader.XmlResolver = null;
-                    XmlDocument.Load(reader);
-                    reader.Close();
+                    // Closed by using, also when the file is not well-formed XML.
+                    using (XmlTextReader reader = new XmlTextReader(file)) {
+                        reader.XmlResolver = null;
+                        XmlDocument.Load(reader);
+                    }
                 }
                 // If several translation elements carry a language attribute, the last one wins.
                 foreach (XmlNode node in XmlDocument.GetElementsByTagName("translation")) {
