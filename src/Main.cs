@@ -383,7 +383,7 @@ namespace PreProcGcode
             gCodeInfo.Slicer = slicerInfo.SlicerVersion;
 
             // Analyze Code and fill gCodeInfo
-            if (slicerInfo.Engine == 2 && string.Compare(slicerInfo.Version, "4.0.0") >= 0) // Versions >= Simplify3D 4.0
+            if (slicerInfo.Engine == 2 && int.TryParse(slicerInfo.Version.Split('.')[0], out int major) && major >= 4) // Versions >= Simplify3D 4.0, by major number, so 10.0 counts too
             {
                 new Utils.AnalyzeS3dCode(ref gCode);
                 // Bed sizes are taken from gCodeInfo after the analysis.
