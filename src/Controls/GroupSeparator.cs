@@ -19,8 +19,8 @@ namespace PreProcGcode.Controls {
         protected override void OnPaint(PaintEventArgs e) {
             // Draws a line at y 6 on both sides of the caption, leaving a 4-pixel gap after the
             // label.
-            e.Graphics.DrawLine(new Pen(SystemColors.ControlLight, 1), 0, 6, 6, 6);
-            e.Graphics.DrawLine(new Pen(SystemColors.ControlLight, 1), label.Width + 4, 6, this.Width, 6);
+            e.Graphics.DrawLine(SystemPens.ControlLight, 0, 6, 6, 6);
+            e.Graphics.DrawLine(SystemPens.ControlLight, label.Width + 4, 6, this.Width, 6);
         }
     }//Class
 }//Namespace

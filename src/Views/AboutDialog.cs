@@ -42,12 +42,14 @@ namespace PreProcGcode.Views {
             try {
                 // The white band covers the header strip kept free by the form's top padding of 65
                 // pixels.
-                e.Graphics.FillRectangle(new SolidBrush(Color.White), new Rectangle(0, 0, this.ClientSize.Width - 1, 60));
+                e.Graphics.FillRectangle(Brushes.White, new Rectangle(0, 0, this.ClientSize.Width - 1, 60));
                 // Narrows everything drawn after it by 10 %, so the title's x offset of 10 lands
                 // at 9 pixels.
                 e.Graphics.ScaleTransform(0.9f, 1f);
                 e.Graphics.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                e.Graphics.DrawString(this.AssemblyTitle, new Font(Control.DefaultFont.FontFamily, 24), new SolidBrush(ColorTranslator.FromHtml("0x7646b6")), 10, 12);
+                using (Font font = new Font(Control.DefaultFont.FontFamily, 24))
+                using (SolidBrush brush = new SolidBrush(ColorTranslator.FromHtml("0x7646b6")))
+                    e.Graphics.DrawString(this.AssemblyTitle, font, brush, 10, 12);
             } catch (Exception) {}
         }
 

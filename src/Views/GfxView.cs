@@ -102,8 +102,8 @@ namespace PreProcGcode.Views
         public void DrawDecoration()
         {
             Int32 center = bmpCenterPoint.X;        //Same with x & y
-            gfx.DrawLine( new Pen( Color.Red ), center - 3, center, center + 3, center );
-            gfx.DrawLine( new Pen( Color.Red ), center, center - 3, center, center + 3 );
+            gfx.DrawLine( Pens.Red, center - 3, center, center + 3, center );
+            gfx.DrawLine( Pens.Red, center, center - 3, center, center + 3 );
 
             DrawPrintBed();
         }
@@ -112,10 +112,11 @@ namespace PreProcGcode.Views
         private void DrawPrintBed()
         {
             //Borders
-            gfx.DrawRectangle( new Pen( Color.DarkGray ), bed.Location.X, bed.Location.Y, bed.Size.Width, bed.Size.Height );
+            gfx.DrawRectangle( Pens.DarkGray, bed.Location.X, bed.Location.Y, bed.Size.Width, bed.Size.Height );
 
             //Home
-            gfx.DrawEllipse( new Pen( Color.MediumBlue, 1.5f ), bed.HomePoint.X - 2f, bed.HomePoint.Y - 2f, 4,4 );
+            using (Pen pen = new Pen( Color.MediumBlue, 1.5f ))
+                gfx.DrawEllipse( pen, bed.HomePoint.X - 2f, bed.HomePoint.Y - 2f, 4,4 );
         }
 
         //********** Reset/Clear **********
@@ -161,16 +162,17 @@ namespace PreProcGcode.Views
             // Draws from the last position to the target with Y flipped, because G-code Y grows
             // upward and bitmap Y grows downward; e.g. zoom 8 and point (10, 5) give HomePoint +
             // (80, -40).
-            gfx.DrawLine(
-                new Pen( colorControl.GetFeedColor( feed ), penWidth ),
+            using (Pen pen = new Pen( colorControl.GetFeedColor( feed ), penWidth ))
+                gfx.DrawLine(
+                    pen,
 
-                bed.HomePoint.X + memPoint.X * drawZoom,
-                bed.HomePoint.Y - memPoint.Y * drawZoom,
+                    bed.HomePoint.X + memPoint.X * drawZoom,
+                    bed.HomePoint.Y - memPoint.Y * drawZoom,
 
-                bed.HomePoint.X + targetPoint.X * drawZoom,
-                bed.HomePoint.Y - targetPoint.Y * drawZoom
+                    bed.HomePoint.X + targetPoint.X * drawZoom,
+                    bed.HomePoint.Y - targetPoint.Y * drawZoom
 
-                );
+                    );
             memPoint = targetPoint;
         }
 
@@ -178,14 +180,15 @@ namespace PreProcGcode.Views
         {
             if (Main.main.displayControl.TravelSpeedShow)
             {
-                gfx.DrawLine(
-                    new Pen( colorControl.GetTravelColor(), penWidth/2 ),
-                    bed.HomePoint.X + memPoint.X * drawZoom,
-                    bed.HomePoint.Y - memPoint.Y * drawZoom,
+                using (Pen pen = new Pen( colorControl.GetTravelColor(), penWidth/2 ))
+                    gfx.DrawLine(
+                        pen,
+                        bed.HomePoint.X + memPoint.X * drawZoom,
+                        bed.HomePoint.Y - memPoint.Y * drawZoom,
 
-                    bed.HomePoint.X + targetPoint.X * drawZoom,
-                    bed.HomePoint.Y - targetPoint.Y * drawZoom
-                    );
+                        bed.HomePoint.X + targetPoint.X * drawZoom,
+                        bed.HomePoint.Y - targetPoint.Y * drawZoom
+                        );
             }
             // The position advances even when travel lines are hidden, so the next extrusion line
             // starts from the right place.
@@ -353,6 +356,7 @@ namespace PreProcGcode.Views
         {
             if (disposing)
             {
+                gfx.Dispose();
                 if (drawBmp != null)
                     drawBmp.Dispose();
 
