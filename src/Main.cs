@@ -3,7 +3,6 @@ using PreProcGcode.Views;
 using System;
 using System.IO;
 using System.Reflection;
-using System.Text;
 using System.Windows.Forms;
 
 
