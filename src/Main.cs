@@ -301,10 +301,10 @@ namespace PreProcGcode
         {
             layerReworkControl.SetActualLayer(layerNumber);  // Actual Layer
 
-            // Only engine 2 is drawn. Any other engine leaves the view as it is.
+            // Only Simplify3D code is drawn. Any other engine leaves the view as it is.
             switch (slicerInfo.Engine)
             {
-                case 2:   // Simplify3D
+                case Utils.SlicerInfo.S3d:
                     new Utils.LayerDrawS3dCode(ref gCode, layerNumber);
                     break;
             }
@@ -382,7 +382,7 @@ namespace PreProcGcode
             gCodeInfo.Slicer = slicerInfo.SlicerVersion;
 
             // Analyze Code and fill gCodeInfo
-            if (slicerInfo.Engine == 2 && int.TryParse(slicerInfo.Version.Split('.')[0], out int major) && major >= 4) // Versions >= Simplify3D 4.0, by major number, so 10.0 counts too
+            if (slicerInfo.Engine == Utils.SlicerInfo.S3d && int.TryParse(slicerInfo.Version.Split('.')[0], out int major) && major >= 4) // Versions >= Simplify3D 4.0, by major number, so 10.0 counts too
             {
                 new Utils.AnalyzeS3dCode(ref gCode);
                 // Bed sizes are taken from gCodeInfo after the analysis.
@@ -414,7 +414,7 @@ namespace PreProcGcode
         {
             switch (slicerInfo.Engine)
             {
-                case 2:   // Simplify3D
+                case Utils.SlicerInfo.S3d:
                     // Reworks gCode in place through ref. The current layer is then redrawn from
                     // the changed lines.
                     new Utils.SpeedReworkS3d(ref gCode);

@@ -41,25 +41,25 @@ namespace PreProcGcode.Utils
         mfLine = gCode[i];
         if (mfLine.Contains("Simplify"))
         {
-          engine = 2;
+          engine = S3d;
           break;
         }
 
         if (mfLine.Contains("Cura"))
         {
-          engine = 4;
+          engine = Cura;
           break;
         }
 
         if (mfLine.Contains("Slic3r"))
         {
-          engine = 8;
+          engine = Slic3r;
           break;
         }
       }
       // The version is taken from the line that named the slicer, e.g. "4.2.1"; with none found it
       // stays empty.
-      if (engine != 0)
+      if (engine != Misc)
       {
         var m = Regex.Match(mfLine, @"[0-9]+[.][0-9]+[.\w]*");
         version = m.Value;
