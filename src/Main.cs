@@ -373,7 +373,7 @@ namespace PreProcGcode
 
             // Only set after a successful read.
             fullFileName = fullCodeFileName;
-            main.Text = Assembly.GetExecutingAssembly().GetName().Name.ToString() + " : " + Path.GetFileName(fullFileName);
+            main.Text = Assembly.GetExecutingAssembly().GetName().Name + " : " + Path.GetFileName(fullFileName);
 
             // Check Slicer
             slicerInfo.CheckSlicer(ref gCode);

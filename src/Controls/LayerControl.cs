@@ -49,8 +49,8 @@ namespace PreProcGcode.Controls
             this.InitializeComponent();
             // Set after InitializeComponent so these arrows replace the designer's "<" and ">"
             // texts.
-            this.btnLayerUp.Text = '▶'.ToString();
-            this.btnDown.Text = '◀'.ToString();
+            this.btnLayerUp.Text = "▶";
+            this.btnDown.Text = "◀";
         }
 
         /// <summary>

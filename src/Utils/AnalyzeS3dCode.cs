@@ -22,7 +22,7 @@ namespace PreProcGcode.Utils
       string line = ";";
 
       var codeLine = 0;
-      codeInfo.CodeRows = gCode.Count();
+      codeInfo.CodeRows = gCode.Length;
       // Reads up to and including the first line that does not start with ";". If every line is a
       // comment, the index runs past the array.
       while (line.StartsWith( ";" ))        //Lines with m.info Comments

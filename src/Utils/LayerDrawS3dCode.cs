@@ -14,7 +14,7 @@ namespace PreProcGcode.Utils
     public LayerDrawS3dCode(ref string[] gCode, int layerNumber)
     {
       ref CodeInfo gCodeInfo = ref Main.main.gCodeInfo;
-      ref GfxView gfxView = ref Main.main.gfxView;
+      GfxView gfxView = Main.main.gfxView;
       string line = ";";
       string[] data;
       float X = 0;

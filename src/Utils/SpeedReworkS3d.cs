@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.Linq;
 
 namespace PreProcGcode.Utils
 {
@@ -137,7 +136,7 @@ namespace PreProcGcode.Utils
               if (X >= markerArea[0] && X <= markerArea[2] && Y >= markerArea[3] && Y <= markerArea[1])
               {
                 Main.main.CodeChanged = true;
-                for (int p = 1; p < data.Count(); p++)                          //modify feed Speed
+                for (int p = 1; p < data.Length; p++)                          //modify feed Speed
                 {
                 switch (data[p].Substring(0, 1))
                 {
@@ -160,8 +159,8 @@ namespace PreProcGcode.Utils
                 // the area.
                 if (!addF)
                 {
-                  Array.Resize(ref data, data.Count() + 1);
-                  data[data.Count() - 1] = "F" + reworkSpeed + " ;*PPC";
+                  Array.Resize(ref data, data.Length + 1);
+                  data[data.Length - 1] = "F" + reworkSpeed + " ;*PPC";
                   addF = true;
                 }
                 gCode[codeLineIndex] = String.Join(" ", data);

@@ -148,7 +148,7 @@ namespace PreProcGcode.Views
                 // value is an index into zoomMap (0..10) and anything else throws; drawZoom is
                 // pixels per millimetre. Pen width grows with the index: 0 gives 1, 3 gives 3.
                 drawZoom = zoomMap[value];
-                penWidth = 1 + (float) value / 1.5f;
+                penWidth = 1 + value / 1.5f;
 
                 // Bed size and home point depend on the zoom, so they must be recomputed before
                 // anything is drawn at the new zoom.
