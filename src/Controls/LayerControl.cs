@@ -110,8 +110,8 @@ namespace PreProcGcode.Controls
         {
             // Buttons are disabled at each end so the button handlers never push Value outside
             // Minimum..Maximum, which TrackBar rejects with an exception.
-            this.btnDown.Enabled = this.trackBarLayer.Value == 1 ? false : true;
-            this.btnLayerUp.Enabled = this.trackBarLayer.Value == trackBarLayer.Maximum ? false : true;
+            this.btnDown.Enabled = this.trackBarLayer.Value != 1;
+            this.btnLayerUp.Enabled = this.trackBarLayer.Value != trackBarLayer.Maximum;
             // Setting the text re-enters TbLayerNumber_TextChanged, which writes the same value
             // back and causes no second ValueChanged.
             this.tbLayerNumber.Text = this.trackBarLayer.Value.ToString();
@@ -166,7 +166,7 @@ namespace PreProcGcode.Controls
         private void TbLayerNumber_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Only digits and Backspace pass; every other key is dropped.
-            e.Handled = char.IsDigit(e.KeyChar) || e.KeyChar == '\b' ? false : true;
+            e.Handled = !(char.IsDigit(e.KeyChar) || e.KeyChar == '\b');
         }
 
         /// <summary>

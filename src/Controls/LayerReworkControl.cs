@@ -114,7 +114,7 @@ namespace PreProcGcode.Controls
         /// </summary>
         private void TextBoxes_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = char.IsDigit(e.KeyChar) || e.KeyChar == '\b' ? false : true;
+            e.Handled = !(char.IsDigit(e.KeyChar) || e.KeyChar == '\b');
         }
 
         /// <summary>

@@ -82,7 +82,7 @@ namespace PreProcGcode.Controls
         /// </summary>
         private void TbSpeed_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = char.IsDigit(e.KeyChar) || e.KeyChar == '\b' ? false : true;
+            e.Handled = !(char.IsDigit(e.KeyChar) || e.KeyChar == '\b');
         }
 
         #endregion Private Methods

@@ -140,7 +140,7 @@ namespace PreProcGcode.Controls
                 // Every enable or disable also resets the zoom to 0, which raises ZoomChangeEvent
                 // outside Reset if the zoom was not already 0.
                 this.SetZoomConrols(0);
-                if (value == true)
+                if (value)
                 {
                     this.tbZoom.Enabled = true;
                     this.trackBarZoom.Enabled = true;
@@ -186,7 +186,7 @@ namespace PreProcGcode.Controls
         {
             // Paste shortcuts are turned off in the designer, so this filter and TextChanged cover
             // all input.
-            e.Handled = char.IsDigit(e.KeyChar) || e.KeyChar == '\b' ? false : true;
+            e.Handled = !(char.IsDigit(e.KeyChar) || e.KeyChar == '\b');
         }
     }
 }
