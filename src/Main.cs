@@ -42,10 +42,10 @@ namespace PreProcGcode
             Reset();
 
             // Event's
-            gfxView.MouseWheel += new MouseEventHandler(this.GfxView_MouseWeel);
+            gfxView.MouseWheel += new MouseEventHandler(this.GfxView_MouseWheel);
 
             gfxView.NewAreaMarkedEvent += this.GfxView_NewAreaMarked;
-            zoomControl.ZoomChangeEvent += new EventHandler<Controls.ZoomEventArgs>(this.ZoomControl_ZoomCanged);
+            zoomControl.ZoomChangeEvent += new EventHandler<Controls.ZoomEventArgs>(this.ZoomControl_ZoomChanged);
             layerControl.LayerChangeEvent += new EventHandler<Controls.LayerEventArgs>(this.LayerControl_LayerChanged);
             feedColorControl.FeedChangeEvent += new EventHandler(this.FeedColorControl_FeedChanged);
             displayControl.DisplayChangeEvent += new EventHandler(this.DisplayControl_DisplayChanged);
@@ -220,7 +220,7 @@ namespace PreProcGcode
         }
 
 
-        private void GfxView_MouseWeel(object sender, MouseEventArgs e)
+        private void GfxView_MouseWheel(object sender, MouseEventArgs e)
         {   // mouse wheel -> zoom
             if (zoomControl.CtrlEnabled)
             {
@@ -261,7 +261,7 @@ namespace PreProcGcode
             }
         }
 
-        private void ZoomControl_ZoomCanged(object sender, Controls.ZoomEventArgs e)
+        private void ZoomControl_ZoomChanged(object sender, Controls.ZoomEventArgs e)
         {   // view with changed size
             gfxView.DrawZoom = e.ViewZoom;
             DrawSlicerLayerCode(layerControl.LayerNumber);  // Actual Layer

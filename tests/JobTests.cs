@@ -258,7 +258,7 @@ namespace PreProcGcode.Tests {
         public void MarkArea_InBedMillimetres() {
             using (var app = Loaded()) {
                 app.Drag(MouseButtons.Left, At(app, 40, 160), At(app, 160, 40));
-                Assert.Equal(new[] { 40f, 160f, 160f, 40f }, app.Main.markedAreaView.GetMarketArea());
+                Assert.Equal(new[] { 40f, 160f, 160f, 40f }, app.Main.markedAreaView.GetMarkedArea());
                 Assert.Equal(new[] { "x40", "y160", "x160", "y40" },
                     new[] { "lbStartX", "lbStartY", "lbEndX", "lbEndY" }.Select(n => App.Get<Label>(app.Main.markedAreaView, n).Text));
                 // Rework waits for a feature as well.

@@ -14,7 +14,7 @@ namespace PreProcGcode.Controls
     {
         // false = Display Components could be changed.
         // is called by void Reset(), throw off 
-        // void SetZoomConrols(int value) via
+        // void SetZoomControls(int value) via
         // void Event_ZoomChange(object sender, EventArgs e).
         private bool CtrlReset = false;
 
@@ -40,7 +40,7 @@ namespace PreProcGcode.Controls
         /// </summary>
         public int GetCurrentZoom()
         {
-            // This is -1 until the first change reaches SetZoomConrols.
+            // This is -1 until the first change reaches SetZoomControls.
             return this.currentZoom;
         }
 
@@ -75,7 +75,7 @@ namespace PreProcGcode.Controls
                 value = 10;
                 this.tbZoom.Text = "10";
             }
-            this.SetZoomConrols(value);
+            this.SetZoomControls(value);
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace PreProcGcode.Controls
         /// </summary>
         private void TrackBarZoom_ValueChanged(object sender, EventArgs e)
         {
-            this.SetZoomConrols(this.trackBarZoom.Value);
+            this.SetZoomControls(this.trackBarZoom.Value);
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace PreProcGcode.Controls
         /// Setting the Controls to the corrosponding values.
         /// The Event ZoomChange is fired, only if the Value has changed.
         /// </summary>
-        private void SetZoomConrols(int value)
+        private void SetZoomControls(int value)
         {
             bool trackEvent = false;
 
@@ -139,7 +139,7 @@ namespace PreProcGcode.Controls
             {
                 // Every enable or disable also resets the zoom to 0, which raises ZoomChangeEvent
                 // outside Reset if the zoom was not already 0.
-                this.SetZoomConrols(0);
+                this.SetZoomControls(0);
                 if (value)
                 {
                     this.tbZoom.Enabled = true;
@@ -161,11 +161,11 @@ namespace PreProcGcode.Controls
         {
             this.CtrlReset = true;
 
-            // Setting -1 makes the next SetZoomConrols(0) count as a change, so both controls are
+            // Setting -1 makes the next SetZoomControls(0) count as a change, so both controls are
             // resynced while CtrlReset suppresses the event.
             this.currentZoom = -1;
             this.CtrlEnabled = false;
-            this.SetZoomConrols(0);
+            this.SetZoomControls(0);
 
             this.CtrlReset = false;
         }

@@ -28,29 +28,29 @@ namespace PreProcGcode.Language {
             trans = new Dictionary<string, string>();
             try {
 
-                XmlDocument XmlDocument = new System.Xml.XmlDocument();
+                XmlDocument xmlDocument = new XmlDocument();
                 // A null resolver keeps the document and reader from fetching external DTDs or
                 // entities.
-                XmlDocument.XmlResolver = null;
+                xmlDocument.XmlResolver = null;
                 // Built-in names such as "en_xml" are not files, so Fileshort is used as a
                 // resource key.
                 if (!System.IO.File.Exists(file)) {
-                    XmlDocument.LoadXml(Properties.Resources.ResourceManager.GetString(Fileshort));
+                    xmlDocument.LoadXml(Properties.Resources.ResourceManager.GetString(Fileshort));
                 } else {
                     // Closed by using, also when the file is not well-formed XML.
                     using (XmlTextReader reader = new XmlTextReader(file)) {
                         reader.XmlResolver = null;
-                        XmlDocument.Load(reader);
+                        xmlDocument.Load(reader);
                     }
                 }
                 // If several translation elements carry a language attribute, the last one wins.
-                foreach (XmlNode node in XmlDocument.GetElementsByTagName("translation")) {
+                foreach (XmlNode node in xmlDocument.GetElementsByTagName("translation")) {
                     XmlAttribute attrib = node.Attributes["language"];
                     if (attrib != null) {
                         Language = attrib.InnerText;
                     }
                 }
-                foreach (XmlNode node in XmlDocument.GetElementsByTagName("t")) {
+                foreach (XmlNode node in xmlDocument.GetElementsByTagName("t")) {
                     XmlAttribute attrib = node.Attributes["id"];
                     if (attrib != null) {
                         string key = attrib.InnerText;

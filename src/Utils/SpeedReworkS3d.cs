@@ -25,7 +25,7 @@ namespace PreProcGcode.Utils
     public SpeedReworkS3d(ref string[] gCode)
     {
       ref CodeInfo gCodeInfo = ref Main.main.gCodeInfo;
-      float[] markerArea = Main.main.markedAreaView.GetMarketArea();
+      float[] markedArea = Main.main.markedAreaView.GetMarkedArea();
       int fromLayer = Main.main.layerReworkControl.GetFromLayer();
       int toLayer = Main.main.layerReworkControl.GetToLayer();
       int reworkSpeed = Main.main.speedControl.GetReworkSpeed();
@@ -133,7 +133,7 @@ namespace PreProcGcode.Utils
               }
               
               //process block in region
-              if (X >= markerArea[0] && X <= markerArea[2] && Y >= markerArea[3] && Y <= markerArea[1])
+              if (X >= markedArea[0] && X <= markedArea[2] && Y >= markedArea[3] && Y <= markedArea[1])
               {
                 Main.main.CodeChanged = true;
                 for (int p = 1; p < data.Length; p++)                          //modify feed Speed

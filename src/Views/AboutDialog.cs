@@ -30,7 +30,7 @@ namespace PreProcGcode.Views {
                 this.lang = value.Substring(0, 2).ToLower();
                 // A multiline TextBox breaks lines only on CRLF, so the bare "\n" separators are
                 // widened first.
-                this.tb_Description.Text = this.Discription().Replace("\n", Environment.NewLine);
+                this.tb_Description.Text = this.Description().Replace("\n", Environment.NewLine);
                 this.tb_License.Text = this.Licence().Replace("\n", Environment.NewLine);
                 this.lb_Rights.Text = this.AllRightsReserved();
             }
@@ -135,7 +135,7 @@ namespace PreProcGcode.Views {
         /// The changelog from the resources for the chosen language is appended after the fixed
         /// text.
         /// </summary>
-        private string Discription(){
+        private string Description(){
          string d;
          switch (this.lang) {
             case "de":

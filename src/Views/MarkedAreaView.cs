@@ -103,7 +103,7 @@ namespace PreProcGcode.Views
         /// <summary>
         /// Order is startX, startY, endX, endY, which SpeedReworkS3d indexes directly.
         /// </summary>
-        public float[] GetMarketArea() {return new float[] {startPointF.X, startPointF.Y, endPointF.X, endPointF.Y };}
+        public float[] GetMarkedArea() {return new float[] {startPointF.X, startPointF.Y, endPointF.X, endPointF.Y };}
 
         protected override void Dispose( bool disposing )
         {
