@@ -159,10 +159,27 @@ namespace PreProcGcode.Views
         //************* DRAW *************
         public void DrawingPath( PointF targetPoint, Int32 feed )
         {
+            DrawLineTo( targetPoint, colorControl.GetFeedColor( feed ), penWidth );
+            memPoint = targetPoint;
+        }
+
+        public void DrawingPath( PointF targetPoint )
+        {
+            if (Main.main.displayControl.TravelSpeedShow)
+            {
+                DrawLineTo( targetPoint, colorControl.GetTravelColor(), penWidth/2 );
+            }
+            // The position advances even when travel lines are hidden, so the next extrusion line
+            // starts from the right place.
+            memPoint = targetPoint;
+        }
+
+        private void DrawLineTo( PointF targetPoint, Color color, float width )
+        {
             // Draws from the last position to the target with Y flipped, because G-code Y grows
             // upward and bitmap Y grows downward; e.g. zoom 8 and point (10, 5) give HomePoint +
             // (80, -40).
-            using (Pen pen = new Pen( colorControl.GetFeedColor( feed ), penWidth ))
+            using (Pen pen = new Pen( color, width ))
                 gfx.DrawLine(
                     pen,
 
@@ -173,26 +190,6 @@ namespace PreProcGcode.Views
                     bed.HomePoint.Y - targetPoint.Y * drawZoom
 
                     );
-            memPoint = targetPoint;
-        }
-
-        public void DrawingPath( PointF targetPoint )
-        {
-            if (Main.main.displayControl.TravelSpeedShow)
-            {
-                using (Pen pen = new Pen( colorControl.GetTravelColor(), penWidth/2 ))
-                    gfx.DrawLine(
-                        pen,
-                        bed.HomePoint.X + memPoint.X * drawZoom,
-                        bed.HomePoint.Y - memPoint.Y * drawZoom,
-
-                        bed.HomePoint.X + targetPoint.X * drawZoom,
-                        bed.HomePoint.Y - targetPoint.Y * drawZoom
-                        );
-            }
-            // The position advances even when travel lines are hidden, so the next extrusion line
-            // starts from the right place.
-            memPoint = targetPoint;
         }
 
         //********************************
